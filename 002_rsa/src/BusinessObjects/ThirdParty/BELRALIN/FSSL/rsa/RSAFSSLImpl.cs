@@ -1,0 +1,42 @@
+using BusinessObjects.ThirdParty.BELRALIN.FSSL_OCI;
+using BusinessObjects.ThirdParty.BELRALIN.FSSL;
+using BusinessObjects.ThirdParty.OMG.CORBA;
+
+namespace BusinessObjects.ThirdParty.BELRALIN.FSSL.rsa
+{
+public class RSAFSSLImpl : FSSLImpl
+{
+  private unsafe void* lib_ctx;
+
+  /// <summary>
+  /// Each call builds a new context; the caller owns it and must call destroy() to free it.
+  /// </summary>
+  virtual public ContextData createContextData(
+    int					i,
+    Certificate[]			chain,
+    byte[]				private_key,
+    byte[]	passphrase,
+    TrustDecider			decider,
+    int[]					ciphers,
+    Logger					logger)
+  {
+    return new RSAContextData(i, chain, private_key, passphrase, decider, ciphers, logger);
+  }
+    
+  virtual public ContextData createAnonContextData(
+    int i,
+    int[] ciphers,
+    Logger logger)
+  {
+    return new RSAContextData(i, ciphers, logger);
+  }
+
+  /// <summary>
+  /// The logger argument is not passed on.
+  /// </summary>
+  virtual public Certificate createCertificate(byte[] oct, Logger logger)
+  {
+    return new RSA_Certificate_impl(oct);
+  }
+}
+}

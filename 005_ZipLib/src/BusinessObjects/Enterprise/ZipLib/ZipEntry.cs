@@ -1,0 +1,48 @@
+namespace BusinessObjects.Enterprise.ZipLib
+{
+    /// <summary>
+    /// Wraps an archive entry by name; the handle, sizes and parent stay unset when built through
+    /// this constructor, so Size and CompressedSize read zero until something else fills them.
+    /// </summary>
+    public class ZipEntry
+    {
+        private unsafe void* m_zipHandle;
+        private long m_compressedSize;
+        private long m_fullSize;
+        private readonly string m_EntryName;
+        private ZipFile m_parent;
+        private unz_file_pos_s m_filePos;
+
+        /// <summary>
+        /// Only the name is taken here; the entry is not yet tied to any open archive.
+        /// </summary>
+        public unsafe ZipEntry(string newName)
+        {
+            m_zipHandle = null;
+            m_EntryName = newName;
+            m_parent = null;
+        }
+
+        public long Size
+        {
+            get { return m_fullSize; }
+        }
+        public long CompressedSize
+        {
+            get { return m_compressedSize; }
+        }
+
+        internal unsafe void* getZipHandle()
+        {
+            return m_zipHandle;
+        }
+        internal string getEntryName()
+        {
+            return m_EntryName;
+        }
+        internal ZipFile getZipFile()
+        {
+            return m_parent;
+        }
+    }
+}
