@@ -323,5 +323,20 @@ namespace Ralsanex.Cd.CdInstrument.Interop {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void AutoScaleStatisticsGet([System.Runtime.InteropServices.Out()] out double[] psaStatistics);
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IInstrumentEvents_NewSamplesEventHandler NewSamples;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IInstrumentEvents_NewReferenceSamplesEventHandler NewReferenceSamples;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IInstrumentEvents_NewErrorCodeEventHandler NewErrorCode;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IInstrumentEvents_NewStateCodeEventHandler NewStateCode;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IInstrumentEvents_NewWavelengthRefEventHandler NewWavelengthRef;
     }
 }

@@ -336,7 +336,7 @@ namespace Ralsanex.Cd.CdInstrument.Interop {
         public void Dispose() {
             // Runs the finalizer's teardown now. SuppressFinalize then keeps the garbage collector
             // from running it a second time.
-            Finalize();
+            Teardown();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -432,5 +432,50 @@ namespace Ralsanex.Selnerix.ModulePpm350.Interop {
         [DispId(118)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ResetSoftware();
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IModulePpm350ControllerEvents_PowerMeterNullingFinishedEventHandler PowerMeterNullingFinished;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IModulePpm350ControllerEvents_PowerMeterNullingStartedEventHandler PowerMeterNullingStarted;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IModulePpm350ControllerEvents_ClearEepromFinishedEventHandler ClearEepromFinished;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IModulePpm350ControllerEvents_ClearEepromStartedEventHandler ClearEepromStarted;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IModulePpm350ControllerEvents_CalculateChecksumFinishedEventHandler CalculateChecksumFinished;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IModulePpm350ControllerEvents_CalculateChecksumStartedEventHandler CalculateChecksumStarted;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IModulePpm350ControllerEvents_InstrumentStateChangedEventHandler InstrumentStateChanged;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IModulePpm350ControllerEvents_EepromTransfertStoppedEventHandler EepromTransfertStopped;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IModulePpm350ControllerEvents_EepromTransfertFinishedEventHandler EepromTransfertFinished;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IModulePpm350ControllerEvents_EepromTransfertInProgressEventHandler EepromTransfertInProgress;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IModulePpm350ControllerEvents_EepromTransfertStartedEventHandler EepromTransfertStarted;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IModulePpm350ControllerEvents_OpenModuleCanceledEventHandler OpenModuleCanceled;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IModulePpm350ControllerEvents_OpenModuleFinishedEventHandler OpenModuleFinished;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IModulePpm350ControllerEvents_OpenModuleStartedEventHandler OpenModuleStarted;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IModulePpm350ControllerEvents_ErrorEventHandler Error;
     }
 }

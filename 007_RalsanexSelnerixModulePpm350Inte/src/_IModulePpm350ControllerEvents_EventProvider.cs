@@ -76,7 +76,7 @@ namespace Ralsanex.Selnerix.ModulePpm350.Interop
 			{
 				// Count is read before RemoveAt, so a value of 1 below means the list has just
 				// become empty.
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_IModulePpm350ControllerEvents_SinkHelper helper = (_IModulePpm350ControllerEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -128,7 +128,7 @@ namespace Ralsanex.Selnerix.ModulePpm350.Interop
 		{
 			lock (this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_IModulePpm350ControllerEvents_SinkHelper helper = (_IModulePpm350ControllerEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -168,7 +168,7 @@ namespace Ralsanex.Selnerix.ModulePpm350.Interop
 		{
 			lock (this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_IModulePpm350ControllerEvents_SinkHelper helper = (_IModulePpm350ControllerEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -208,7 +208,7 @@ namespace Ralsanex.Selnerix.ModulePpm350.Interop
 		{
 			lock (this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_IModulePpm350ControllerEvents_SinkHelper helper = (_IModulePpm350ControllerEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -248,7 +248,7 @@ namespace Ralsanex.Selnerix.ModulePpm350.Interop
 		{
 			lock (this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_IModulePpm350ControllerEvents_SinkHelper helper = (_IModulePpm350ControllerEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -288,7 +288,7 @@ namespace Ralsanex.Selnerix.ModulePpm350.Interop
 		{
 			lock (this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_IModulePpm350ControllerEvents_SinkHelper helper = (_IModulePpm350ControllerEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -328,7 +328,7 @@ namespace Ralsanex.Selnerix.ModulePpm350.Interop
 		{
 			lock (this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_IModulePpm350ControllerEvents_SinkHelper helper = (_IModulePpm350ControllerEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -368,7 +368,7 @@ namespace Ralsanex.Selnerix.ModulePpm350.Interop
 		{
 			lock (this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_IModulePpm350ControllerEvents_SinkHelper helper = (_IModulePpm350ControllerEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -408,7 +408,7 @@ namespace Ralsanex.Selnerix.ModulePpm350.Interop
 		{
 			lock (this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_IModulePpm350ControllerEvents_SinkHelper helper = (_IModulePpm350ControllerEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -448,7 +448,7 @@ namespace Ralsanex.Selnerix.ModulePpm350.Interop
 		{
 			lock (this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_IModulePpm350ControllerEvents_SinkHelper helper = (_IModulePpm350ControllerEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -488,7 +488,7 @@ namespace Ralsanex.Selnerix.ModulePpm350.Interop
 		{
 			lock (this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_IModulePpm350ControllerEvents_SinkHelper helper = (_IModulePpm350ControllerEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -528,7 +528,7 @@ namespace Ralsanex.Selnerix.ModulePpm350.Interop
 		{
 			lock (this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_IModulePpm350ControllerEvents_SinkHelper helper = (_IModulePpm350ControllerEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -568,7 +568,7 @@ namespace Ralsanex.Selnerix.ModulePpm350.Interop
 		{
 			lock (this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_IModulePpm350ControllerEvents_SinkHelper helper = (_IModulePpm350ControllerEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -608,7 +608,7 @@ namespace Ralsanex.Selnerix.ModulePpm350.Interop
 		{
 			lock (this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_IModulePpm350ControllerEvents_SinkHelper helper = (_IModulePpm350ControllerEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -653,7 +653,7 @@ namespace Ralsanex.Selnerix.ModulePpm350.Interop
 		{
 			lock (this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
 					_IModulePpm350ControllerEvents_SinkHelper helper = (_IModulePpm350ControllerEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -688,7 +688,7 @@ namespace Ralsanex.Selnerix.ModulePpm350.Interop
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}
