@@ -302,7 +302,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter
             {
                 converter.FireConversionProgress(false);
                 resetConversionInProgress();
-                converter.FireConverterStateChange((converter.ActionCanceled) ? ConverterStateEvents.ConversionAborted : ConverterStateEvents.ConversionFinished);
+                converter.FireConverterStateChange((converter.ActionCanceled) ? ConverterStateEvents.ActionCanceled : ConverterStateEvents.ConversionFinished);
 			}
 
 		}

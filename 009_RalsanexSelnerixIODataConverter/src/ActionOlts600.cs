@@ -109,8 +109,9 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 
                             if (!File.Exists(item.FileName))
                             {
-                                throw new Exception(String.Format(StringTable.GetString("exception.FileDoesNotExist"),
+                                converter.FireShowError(String.Format(StringTable.GetString("exception.FileDoesNotExist"),
                                                                                          item.FileName));               
+                                continue;
                             }
 
                             // Make the coversion output filename
@@ -184,7 +185,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter
             finally
             {
                 resetConversionInProgress();
-                converter.FireConverterStateChange((converter.ActionCanceled) ? ConverterStateEvents.ConversionAborted : ConverterStateEvents.ConversionFinished);
+                converter.FireConverterStateChange((converter.ActionCanceled) ? ConverterStateEvents.ActionCanceled : ConverterStateEvents.ConversionFinished);
 	        }
 
 		}

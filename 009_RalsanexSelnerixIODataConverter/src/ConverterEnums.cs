@@ -53,6 +53,8 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 		ConversionFinished,
 		ActionCanceled,
 		EnableConvertAction,
-		DisableConvertAction
+		DisableConvertAction,
+		FilesFound,
+		NoFilesFound
 	}
 }

@@ -225,7 +225,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter
                 }
             }
 
-            this.converter.FireConverterStateChange(bCheckState ? ConverterStateEvents.StateSelectionsChanged : ConverterStateEvents.StateSelectionsReset);
+            this.converter.FireConverterStateChange(bCheckState ? ConverterStateEvents.EnableConvertAction : ConverterStateEvents.DisableConvertAction);
         }
 
         private void converter_ItemConverted(object sender, ItemConvertedEventArgs e)

@@ -238,7 +238,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 				}
 			}
 
-			converter.FireConverterStateChange(enableConversion ? ConverterStateEvents.Enable : ConverterStateEvents.Disable);
+			converter.FireConverterStateChange(enableConversion ? ConverterStateEvents.EnableConvertAction : ConverterStateEvents.DisableConvertAction);
 		}
 
 		private void converter_ItemConverted(object sender, ItemConvertedEventArgs e)

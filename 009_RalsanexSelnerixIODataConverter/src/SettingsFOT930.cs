@@ -21,10 +21,10 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 		private const string TAG_VERSION_MAJOR = "versionMajor";
 		private const string TAG_VERSION_MINOR = "versionMinor";
 		
-		private const string RKEY_OEM			= @"SOFTWARE\DORLEREX";
+		internal const string RKEY_OEM			= @"SOFTWARE\DORLEREX";
 
 		private const string RKEY_APP_NAME		= @"SOFTWARE\DORLEREX\OltsDataConverter";
-		private const string RKEY_ITEM_OEM_ID		= @"OemId";
+		internal const string RKEY_ITEM_OEM_ID		= @"OemId";
 		private const string RKEY_ITEM_SOURCE_PATH	= "SourcePath";
 		private const string RKEY_ITEM_DEST_PATH	= "DestPath";
 		private const string RKEY_ITEM_OUTTYPE		= "OutputType";
@@ -33,12 +33,12 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 		private const string RKEY_ITEM_POWERUNIT	= "PowerUnit";
 		#endregion
 		/// <summary>
-		/// Each array holds four slots and is indexed by (int)ConverterSourceType, so OLTS=1,
-		/// DAT_920=2, Olts_HHDT=3 fit, but OLTS2=4 and PMV=5 fall outside a four-slot array.
+		/// Each array holds a slot for every ConverterSourceType, indexed by (int)ConverterSourceType
+		/// up to PMV=5; the None and Olts_HHDT slots stay unused.
 		/// </summary>
-		private string[] sourceStorageFolder = new string[4];
-		private string[] destinationStorageFolder = new string[4];
-		private FOT930ConverterType[] outputFileFormatID = new FOT930ConverterType[4];
+		private string[] sourceStorageFolder = new string[6];
+		private string[] destinationStorageFolder = new string[6];
+		private FOT930ConverterType[] outputFileFormatID = new FOT930ConverterType[6];
 		private Unit distanceUnit;
 		private Unit powerUnit;
 		private bool doNotConfirmOverwrite;
@@ -64,14 +64,20 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 			sourceStorageFolder[1] = source.sourceStorageFolder[1];
 			sourceStorageFolder[2] = source.sourceStorageFolder[2];
 			sourceStorageFolder[3] = source.sourceStorageFolder[3];
+			sourceStorageFolder[4] = source.sourceStorageFolder[4];
+			sourceStorageFolder[5] = source.sourceStorageFolder[5];
 			destinationStorageFolder[0] = source.destinationStorageFolder[0];
 			destinationStorageFolder[1] = source.destinationStorageFolder[1];
 			destinationStorageFolder[2] = source.destinationStorageFolder[2];
 			destinationStorageFolder[3] = source.destinationStorageFolder[3];
+			destinationStorageFolder[4] = source.destinationStorageFolder[4];
+			destinationStorageFolder[5] = source.destinationStorageFolder[5];
 			outputFileFormatID[0] = source.outputFileFormatID[0];
 			outputFileFormatID[1] = source.outputFileFormatID[1];
 			outputFileFormatID[2] = source.outputFileFormatID[2];
 			outputFileFormatID[3] = source.outputFileFormatID[3];
+			outputFileFormatID[4] = source.outputFileFormatID[4];
+			outputFileFormatID[5] = source.outputFileFormatID[5];
 			distanceUnit = source.distanceUnit;
 			powerUnit = source.powerUnit;
 			doNotConfirmOverwrite = source.doNotConfirmOverwrite;
@@ -182,7 +188,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 				case 81003:		return Unit.MilesMi;
 				case 90000:		return Unit.KilofeetKft;
 				case 120000:	return Unit.DBMdBm;
-				case 140000:	return Unit.Linear;
+				case 140000:	return Unit.WattsLinear;
 				default:		return (Unit)unitValue;
 			}
 		}
@@ -200,7 +206,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 				case Unit.MilesMi:		return 81003;
 				case Unit.KilofeetKft:	return 90000;
 				case Unit.DBMdBm:		return 120000;
-				case Unit.Linear:		return 140000;
+				case Unit.WattsLinear:		return 140000;
 				default:				return (int)unitValue;
 			}
 		}

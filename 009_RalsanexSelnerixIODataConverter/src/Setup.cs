@@ -961,7 +961,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter {
             // set distance unit radio button
             switch(newSettingsFOT930.DistanceUnit) {
                 // Miles
-                case Unit.Miles:
+                case Unit.MilesMi:
                     radioButtonMiles.Checked = true;
                     break;
                 // Feet
@@ -969,7 +969,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter {
                     radioButtonFeet.Checked = true;
                     break;
                 // Kilofeet
-                case Unit.Kilofeet:
+                case Unit.KilofeetKft:
                     radioButtonKilofeet.Checked = true;
                     break;
                 // Kilometers
@@ -990,16 +990,16 @@ namespace Ralsanex.Selnerix.IO.DataConverter {
         private void saveFot930Settings() {
             // define distance unit variable
             if(radioButtonMiles.Checked) {
-                newSettingsFOT930.DistanceUnit = Unit.Miles;
+                newSettingsFOT930.DistanceUnit = Unit.MilesMi;
             }
             else if(radioButtonFeet.Checked) {
                 newSettingsFOT930.DistanceUnit = Unit.Feet;
             }
             else if(radioButtonKilofeet.Checked) {
-                newSettingsFOT930.DistanceUnit = Unit.Kilofeet;
+                newSettingsFOT930.DistanceUnit = Unit.KilofeetKft;
             }
             else {
-                newSettingsFOT930.DistanceUnit = Unit.Kilometers;
+                newSettingsFOT930.DistanceUnit = Unit.KilometersKm;
             }
 
             // define power unit variable
@@ -1007,7 +1007,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter {
                 newSettingsFOT930.PowerUnit = Unit.WattsLinear;
             }
             else {
-                newSettingsFOT930.PowerUnit = Unit.dBmLog;
+                newSettingsFOT930.PowerUnit = Unit.DBMdBm;
             }
 
         }
