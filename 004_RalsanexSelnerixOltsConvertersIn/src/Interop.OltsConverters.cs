@@ -44,15 +44,27 @@ namespace Ralsanex.Selnerix.OltsConverters.Interop {
     /// must match ConvertionCompleted exactly.
     /// </summary>
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _IReaderEvents_ConvertionCompletedEventHandler(int lResult) ;
     
     /// <summary>
     /// Must match ConnectionCompleted's signature, including the In marshaling of lResult.
     /// </summary>
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _IReaderEvents_ConnectionCompletedEventHandler([global::System.Runtime.InteropServices.InAttribute()] int lResult) ;
+    
+    /// <summary>
+    /// The managed events of _IReaderEvents. A handler added to a reader reaches the event provider,
+    /// which advises a sink on the reader's connection point.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IReaderEvents), typeof(sync_within_multi_thread_applicationEvents_Wrapper))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _IReaderEvents_Event {
+        
+        event _IReaderEvents_ConvertionCompletedEventHandler ConvertionCompleted;
+        
+        event _IReaderEvents_ConnectionCompletedEventHandler ConnectionCompleted;
+    }
     
     /// <summary>
     /// Classe Reader3930Class
@@ -166,6 +178,39 @@ namespace Ralsanex.Selnerix.OltsConverters.Interop {
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(151)]
         void Read([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface), global::System.Runtime.InteropServices.OutAttribute()] out global::Ralsanex.Selnerix.Results3930.Interop.ICable ppICable) ;
+        
+        /// <summary>
+        ///FileName Property: the source file that Read reads.
+        /// </summary>
+        string FileName {
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        /// <summary>
+        ///Editor Property: the editor that Convert writes the output file with.
+        /// </summary>
+        IEditor Editor {
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
+        
+        /// <summary>
+        ///DataCable Property: the cable that Convert converts.
+        /// </summary>
+        global::Ralsanex.Selnerix.Results3930.Interop.ICable DataCable {
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
     }
     
     /// <summary>
@@ -254,6 +299,74 @@ namespace Ralsanex.Selnerix.OltsConverters.Interop {
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(151)]
         new void Read([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface), global::System.Runtime.InteropServices.OutAttribute()] out global::Ralsanex.Selnerix.Results3930.Interop.ICable ppICable) ;
+    }
+    
+    /// <summary>
+    /// Interface IEditor: writes the output file that a reader's Convert produces.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface IEditor {
+        
+        /// <summary>
+        ///Directory Property: the folder of the output file, ending with a separator.
+        /// </summary>
+        string Directory {
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        /// <summary>
+        ///FileName Property: the name of the output file in Directory.
+        /// </summary>
+        string FileName {
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+    }
+    
+    /// <summary>
+    /// Interface IEditorXml
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface IEditorXml {
+    }
+    
+    /// <summary>
+    /// Interface IUnitUse: the units an editor writes lengths and powers in.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface IUnitUse {
+        
+        int LengthUnit {
+            get;
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        int PowerUnit {
+            get;
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+    }
+    
+    /// <summary>
+    /// Interface IOemInfo: the OEM an editor writes for, one of the OemId values.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface IOemInfo {
+        
+        int OemId {
+            get;
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
     }
     
     /// <summary>
@@ -541,6 +654,46 @@ namespace Ralsanex.Selnerix.OltsConverters.Interop {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(151)]
         public virtual extern void Read([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] out global::Ralsanex.Selnerix.Results3930.Interop.ICable ppICable);
+
+        /// <summary>
+        /// The properties and events are reached through the COM object like Convert and Read; no
+        /// DispId is declared for them.
+        /// </summary>
+        public virtual extern string FileName {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+
+        public virtual extern IEditor Editor {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
+
+        public virtual extern global::Ralsanex.Selnerix.Results3930.Interop.ICable DataCable {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
+
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IReaderEvents_ConvertionCompletedEventHandler ConvertionCompleted;
+
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IReaderEvents_ConnectionCompletedEventHandler ConnectionCompleted;
     }
 
     [global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -561,6 +714,42 @@ namespace Ralsanex.Selnerix.OltsConverters.Interop {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(151)]
         public virtual extern void Read([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] out global::Ralsanex.Selnerix.Results3930.Interop.ICable ppICable);
+
+        public virtual extern string FileName {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+
+        public virtual extern IEditor Editor {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
+
+        public virtual extern global::Ralsanex.Selnerix.Results3930.Interop.ICable DataCable {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
+
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IReaderEvents_ConvertionCompletedEventHandler ConvertionCompleted;
+
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IReaderEvents_ConnectionCompletedEventHandler ConnectionCompleted;
     }
 
     [global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -581,6 +770,42 @@ namespace Ralsanex.Selnerix.OltsConverters.Interop {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(151)]
         public virtual extern void Read([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] out global::Ralsanex.Selnerix.Results3930.Interop.ICable ppICable);
+
+        public virtual extern string FileName {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+
+        public virtual extern IEditor Editor {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
+
+        public virtual extern global::Ralsanex.Selnerix.Results3930.Interop.ICable DataCable {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
+
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IReaderEvents_ConvertionCompletedEventHandler ConvertionCompleted;
+
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IReaderEvents_ConnectionCompletedEventHandler ConnectionCompleted;
 
         /// <summary>
         /// No DispId here. The call reaches the native object through the IReader930v2 vtable slot
@@ -622,6 +847,42 @@ namespace Ralsanex.Selnerix.OltsConverters.Interop {
         [global::System.Runtime.InteropServices.DispIdAttribute(151)]
         public virtual extern void Read([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] out global::Ralsanex.Selnerix.Results3930.Interop.ICable ppICable);
 
+        public virtual extern string FileName {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+
+        public virtual extern IEditor Editor {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
+
+        public virtual extern global::Ralsanex.Selnerix.Results3930.Interop.ICable DataCable {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
+
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IReaderEvents_ConvertionCompletedEventHandler ConvertionCompleted;
+
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IReaderEvents_ConnectionCompletedEventHandler ConnectionCompleted;
+
         /// <summary>
         /// This is an explicit IReader implementation alongside the public Convert. IReaderHhdt
         /// redeclares Convert with new, so calls made through an IReader reference need their own
@@ -655,6 +916,42 @@ namespace Ralsanex.Selnerix.OltsConverters.Interop {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(151)]
         public virtual extern void Read([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] out global::Ralsanex.Selnerix.Results3930.Interop.ICable ppICable);
+
+        public virtual extern string FileName {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+
+        public virtual extern IEditor Editor {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
+
+        public virtual extern global::Ralsanex.Selnerix.Results3930.Interop.ICable DataCable {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
+
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IReaderEvents_ConvertionCompletedEventHandler ConvertionCompleted;
+
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IReaderEvents_ConnectionCompletedEventHandler ConnectionCompleted;
     }
 
     /// <summary>
@@ -676,5 +973,10 @@ namespace Ralsanex.Selnerix.OltsConverters.Interop {
         /// </summary>
         ESECTION_REPORT_MULTI = -65535,
         ESECTION_REPORT_MONO = -65534,
+    }
+    
+    public enum OemId : int {
+        Generic,
+        Norrazo,
     }
 }
