@@ -1,3 +1,8 @@
+// The coclass interfaces, IReader3920, IReader3930, IReaderPowerMeterFtb, _IReaderEvents_Event and
+// IEditorXml are part 004's declarations of the same server; the cable is the Results3930 one.
+using Ralsanex.Selnerix.OltsConverters.Interop;
+using Results3930 = Ralsanex.Selnerix.Results3930.Interop;
+
 namespace OltsConvertersLib {
     /// <summary>
     /// The members below redeclare the inherited IEditorXml interface, so COM slot order follows
@@ -336,6 +341,46 @@ namespace OltsConvertersLib {
         [System.Runtime.InteropServices.DispId(151)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Read([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out Results3930.ICable ppICable);
+        
+        /// <summary>
+        /// The members of part 004's IReader and _IReaderEvents_Event, which the coclass interface
+        /// brings in. The events take part 004's delegates.
+        /// </summary>
+        public virtual extern string FileName {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        public virtual extern IEditor Editor {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        public virtual extern Results3930.ICable DataCable {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event Ralsanex.Selnerix.OltsConverters.Interop._IReaderEvents_ConvertionCompletedEventHandler ConvertionCompleted;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event Ralsanex.Selnerix.OltsConverters.Interop._IReaderEvents_ConnectionCompletedEventHandler ConnectionCompleted;
     }
     
     /// <summary>
@@ -356,6 +401,42 @@ namespace OltsConvertersLib {
         [System.Runtime.InteropServices.DispId(151)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Read([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out Results3930.ICable ppICable);
+        
+        public virtual extern string FileName {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        public virtual extern IEditor Editor {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        public virtual extern Results3930.ICable DataCable {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event Ralsanex.Selnerix.OltsConverters.Interop._IReaderEvents_ConvertionCompletedEventHandler ConvertionCompleted;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event Ralsanex.Selnerix.OltsConverters.Interop._IReaderEvents_ConnectionCompletedEventHandler ConnectionCompleted;
     }
     
     /// <summary>
@@ -376,6 +457,42 @@ namespace OltsConvertersLib {
         [System.Runtime.InteropServices.DispId(151)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Read([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out Results3930.ICable ppICable);
+        
+        public virtual extern string FileName {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        public virtual extern IEditor Editor {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        public virtual extern Results3930.ICable DataCable {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event Ralsanex.Selnerix.OltsConverters.Interop._IReaderEvents_ConvertionCompletedEventHandler ConvertionCompleted;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event Ralsanex.Selnerix.OltsConverters.Interop._IReaderEvents_ConnectionCompletedEventHandler ConnectionCompleted;
         
         /// <summary>
         /// This and the next three members carry no DispId. They bind through IReader930v2's
@@ -414,6 +531,42 @@ namespace OltsConvertersLib {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Read([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out Results3930.ICable ppICable);
         
+        public virtual extern string FileName {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        public virtual extern IEditor Editor {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        public virtual extern Results3930.ICable DataCable {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event Ralsanex.Selnerix.OltsConverters.Interop._IReaderEvents_ConvertionCompletedEventHandler ConvertionCompleted;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event Ralsanex.Selnerix.OltsConverters.Interop._IReaderEvents_ConnectionCompletedEventHandler ConnectionCompleted;
+        
         /// <summary>
         /// An explicit implementation, reached only through an IReader reference.
         /// </summary>
@@ -442,6 +595,42 @@ namespace OltsConvertersLib {
         [System.Runtime.InteropServices.DispId(151)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Read([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out Results3930.ICable ppICable);
+        
+        public virtual extern string FileName {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        public virtual extern IEditor Editor {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        public virtual extern Results3930.ICable DataCable {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [param: System.Runtime.InteropServices.In()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event Ralsanex.Selnerix.OltsConverters.Interop._IReaderEvents_ConvertionCompletedEventHandler ConvertionCompleted;
+        
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event Ralsanex.Selnerix.OltsConverters.Interop._IReaderEvents_ConnectionCompletedEventHandler ConnectionCompleted;
     }
     
     /// <summary>
