@@ -23,6 +23,32 @@ namespace BusinessObjects.Enterprise.ZipLib
             m_parent = null;
         }
 
+        /// <summary>
+        /// Binds the entry to the archive's current file, which unzLocateFile has just selected,
+        /// keeping its position and sizes.
+        /// </summary>
+        internal unsafe ZipEntry(string newName, ZipFile parent, void* zipHandle)
+        {
+            m_zipHandle = zipHandle;
+            m_EntryName = newName;
+            m_parent = parent;
+            unz_file_info_s info;
+            fixed (unz_file_pos_s* pos = &m_filePos)
+                Module.unzGetFilePos(m_zipHandle, pos);
+            Module.unzGetCurrentFileInfo(m_zipHandle, &info, null, 0, null, 0, null, 0);
+            m_fullSize = (long)info.uncompressed_size;
+            m_compressedSize = (long)info.compressed_size;
+        }
+
+        /// <summary>
+        /// Makes this entry the archive's current file again, since other entries may have moved it.
+        /// </summary>
+        internal unsafe void moveZipToPos()
+        {
+            fixed (unz_file_pos_s* pos = &m_filePos)
+                Module.unzGoToFilePos(m_zipHandle, pos);
+        }
+
         public long Size
         {
             get { return m_fullSize; }

@@ -20,7 +20,7 @@ namespace BusinessObjects.Enterprise.ZipLib
 			// Only a null handle is checked, so a missing file and an unreadable archive both end
 			// up here.
 			if(unZipHandle == null)
-				throw new FileNotFoundException(" not found");
+				throw new FileNotFoundException(fileName + " not found", fileName);
         }
 
         public virtual unsafe void Dispose()
@@ -29,6 +29,19 @@ namespace BusinessObjects.Enterprise.ZipLib
                 Module.unzClose(unZipHandle);
             unZipHandle = null;
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Returns null when the archive holds no entry of that name.
+        /// </summary>
+        public unsafe ZipEntry GetEntry(string name)
+        {
+            IntPtr tmp = Marshal.StringToHGlobalAnsi(name);
+            int err = Module.unzLocateFile(unZipHandle, (sbyte*)tmp.ToPointer(), 0);
+            Marshal.FreeHGlobal(tmp);
+            if (err != 0)
+                return null;
+            return new ZipEntry(name, this, unZipHandle);
         }
 
         /// <summary>
