@@ -18,6 +18,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 		private BaseConverter[] converters;
 		private BaseConverter currentConverter = null;
 		private ApplicationSettings applicationSettings;
+		private int lastSource = 0;
 
 		private System.Windows.Forms.Label labelSourceFormat;
 		private System.Windows.Forms.ComboBox comboSourceFormat;
@@ -260,6 +261,16 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 				}
 			}
 			base.OnLoad(e);
+			this.lastSource = lastSource;
+		}
+
+		/// <summary>
+		/// Selects the source format used last once the window shows, so that an error in listing
+		/// its files shows over the window.
+		/// </summary>
+		protected override void OnShown(EventArgs e)
+		{
+			base.OnShown(e);
 			comboSourceFormat.SelectedIndex = lastSource;
 		}
 
