@@ -119,7 +119,7 @@ public partial class RSAContextData : ContextData // implements ContextData
   private void __dtor()
   {
 	   GC.SuppressFinalize ( this );
-	   this.Finalize ();
+	   destroy ();
   }
 }
 }

@@ -9,6 +9,14 @@ public class RSAFSSLImpl : FSSLImpl
   private unsafe void* lib_ctx;
 
   /// <summary>
+  /// OpenSSL sets itself up; its contexts are made in its default library context.
+  /// </summary>
+  public unsafe RSAFSSLImpl()
+  {
+    lib_ctx = Module.OSSL_LIB_CTX_get0_global_default();
+  }
+
+  /// <summary>
   /// Each call builds a new context; the caller owns it and must call destroy() to free it.
   /// </summary>
   virtual public ContextData createContextData(
