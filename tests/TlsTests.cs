@@ -38,15 +38,16 @@ namespace DataConverter.Tests
                 Encoding.ASCII.GetBytes("secret"), new SignedBy(trusted), new[] { FSSL.RSA_WITH_AES_128_GCM_SHA256 }, null);
         }
 
-        // Accepts and connects over loopback at once; fails the test if either end hangs.
+        // Accepts and connects over loopback at once, each on its own thread; fails the test if either
+        // end hangs.
         static Task<ISSLSocket>[] Handshake(ContextData server, ContextData client)
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
-            var accepted = Task.Run(() => server.accept(listener.AcceptSocket()));
+            var accepted = Task.Factory.StartNew(() => server.accept(listener.AcceptSocket()), TaskCreationOptions.LongRunning);
             var socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
             socket.Connect(listener.LocalEndpoint);
-            var connected = Task.Run(() => client.connect(socket));
+            var connected = Task.Factory.StartNew(() => client.connect(socket), TaskCreationOptions.LongRunning);
             Assert.True(Task.WhenAll(accepted, connected).ContinueWith(t => { }).Wait(10000));
             listener.Stop();
             return new[] { accepted, connected };
