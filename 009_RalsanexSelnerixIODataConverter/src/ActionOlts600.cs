@@ -235,9 +235,9 @@ namespace Ralsanex.Selnerix.IO.DataConverter
                                 resultsInfo.FileName = resultsFileNames[fileNum];
                                 resultsList.Add(resultsInfo);
                             }
-                            catch (COMException exception)
+                            catch (Exception exception)
                             {
-                                converter.FireShowError(exception.Message);
+                                converter.FireShowError(exception.GetBaseException().Message);
                             }
                         }
 
