@@ -377,7 +377,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter
                                     reader.FileName = cableFileNames[fileNum];
                                     reader.Read(out cable);
 
-                                    string cableName = patchCableName(cable.CableInformation.CableId, cableList, fileNum - 1);
+                                    string cableName = patchCableName(cable.CableInformation.CableId, cableList, cableList.Count);
 
                                     CableInfoFOT930 cableInfo = new CableInfoFOT930(cableFileNames[fileNum], cableName, cable.Count);
 
