@@ -146,7 +146,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter
             int versionMinor = info.GetInt32(TAG_VERSION_MINOR);
             if (versionMajor > VERSION_MAJOR)
             {
-                throw new Exception(string.Format(StringTable.GetString("message.NotSupportedVersion"), versionMajor, versionMajor, VERSION_MAJOR, VERSION_MINOR));
+                throw new Exception(string.Format(StringTable.GetString("message.NotSupportedVersion"), versionMajor, versionMinor, VERSION_MAJOR, VERSION_MINOR));
             }        
 
             this.options = (Ralsanex.Selnerix.IO.DataTransfer.Olts600Converter.Options)info.GetValue("options", typeof(Ralsanex.Selnerix.IO.DataTransfer.Olts600Converter.Options));
