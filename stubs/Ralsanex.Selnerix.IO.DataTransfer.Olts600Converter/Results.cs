@@ -111,7 +111,13 @@ namespace Ralsanex.Selnerix.IO.DataTransfer.Olts600Converter
     [Serializable]
     public class PowerData
     {
-        public DateTime Date;
+        // Kept as ticks: Mono's SoapFormatter cannot read a DateTime back.
+        private long date;
+        public DateTime Date
+        {
+            get { return new DateTime(this.date); }
+            set { this.date = value.Ticks; }
+        }
         public int Wavelength;
         public double Power;
         public double Threshold;
