@@ -233,7 +233,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 		#region Start and close
 		/// <summary>
 		/// Loads the window's and each converter's settings, offers every converter's source
-		/// formats and selects the one used last.
+		/// formats and finds the one used last.
 		/// </summary>
 		protected override void OnLoad(EventArgs e)
 		{
@@ -244,7 +244,6 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 			this.Size = applicationSettings.WindowSize;
 			this.WindowState = applicationSettings.WindowState;
 
-			int lastSource = 0;
 			foreach (BaseConverter converter in converters)
 			{
 				converter.LoadSettings();
@@ -252,7 +251,6 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 				converter.UpdateStatusInfo += new UpdateStatusInfoEventHandler(converter_UpdateStatusInfo);
 				converter.ActionError += new ActionErrorEventHandler(converter_ActionError);
 				converter.ConverterStateChange += new ConverterStateChangeEventHandler(converter_ConverterStateChange);
-				converter.ItemConverted += new ItemConvertedEventHandler(converter_ItemConverted);
 				foreach (SupportedSourceFormats sourceFormat in converter.SupportedSourceFormats)
 				{
 					if (sourceFormat.SourceFormatID == applicationSettings.LastConverter)
@@ -261,7 +259,6 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 				}
 			}
 			base.OnLoad(e);
-			this.lastSource = lastSource;
 		}
 
 		/// <summary>
@@ -472,10 +469,6 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 		private void converter_ActionError(object sender, ActionErrorEventArgs e)
 		{
 			showError(e.Message);
-		}
-
-		private void converter_ItemConverted(object sender, ItemConvertedEventArgs e)
-		{
 		}
 
 		/// <summary>

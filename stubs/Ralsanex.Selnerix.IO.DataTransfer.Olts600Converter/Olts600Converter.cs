@@ -1,6 +1,7 @@
 // Stands in for the outside Olts600Converter assembly's converter: reads one .hhdt result file
 // and writes it as tab-separated text, comma-separated text or an .olts2 XML document.
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Soap;
@@ -97,15 +98,13 @@ namespace Ralsanex.Selnerix.IO.DataTransfer.Olts600Converter
         private static string[] columns(Options options, params string[] all)
         {
             bool[] optional = { options.Thresholds, options.MinimumPower, options.MaximumPower, options.CorrectionFactor };
-            string[] kept = new string[4 + Array.FindAll(optional, delegate(bool on) { return on; }).Length];
-            Array.Copy(all, kept, 4);
-            int column = 4;
-            for (int i = 0; i < optional.Length; i++)
+            List<string> kept = new List<string>();
+            for (int i = 0; i < all.Length; i++)
             {
-                if (optional[i])
-                    kept[column++] = all[4 + i];
+                if (i < 4 || optional[i - 4])
+                    kept.Add(all[i]);
             }
-            return kept;
+            return kept.ToArray();
         }
 
         private static string number(double value)
