@@ -128,6 +128,35 @@ namespace DataConverter.Tests
             client.destroy();
         }
 
+        static void Reset(Socket socket)
+        {
+            socket.LingerState = new LingerOption(true, 0);
+            socket.Close();
+        }
+
+        [Fact]
+        public void APeerThatResetsTheConnectionFailsTheHandshakeOnEitherEnd()
+        {
+            ContextData context = Context(8, Cert("root.der"));
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var client = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+            client.Connect(listener.LocalEndpoint);
+            Reset(listener.AcceptSocket());
+            var peer = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+            peer.Connect(listener.LocalEndpoint);
+            Socket server = listener.AcceptSocket();
+            Reset(peer);
+            listener.Stop();
+            var ends = new[] {
+                Task.Factory.StartNew(() => context.connect(client), TaskCreationOptions.LongRunning),
+                Task.Factory.StartNew(() => context.accept(server), TaskCreationOptions.LongRunning) };
+            Assert.True(Task.WhenAll(ends).ContinueWith(t => { }).Wait(10000));
+            foreach (Task<ISSLSocket> end in ends)
+                Assert.IsType<NO_PERMISSION>(end.Exception.InnerException);
+            context.destroy();
+        }
+
         [Fact]
         public void DestroyedContextRefusesWithNoResources()
         {
