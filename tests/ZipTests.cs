@@ -76,6 +76,9 @@ namespace DataConverter.Tests
             string path = Path.Combine(dir, "no-such-dir", "a.zip");
             ZipException e = Assert.Throws<ZipException>(() => new ZipOutputStream(path));
             Assert.Contains(path, e.Message);
+            // no entry opened yet, so the native write fails
+            using (ZipOutputStream zip = new ZipOutputStream(Path.Combine(dir, "b.zip")))
+                Assert.Throws<ZipException>(() => zip.Write(Text, 0, Text.Length));
         }
     }
 }

@@ -74,6 +74,8 @@ namespace BusinessObjects.Enterprise.ZipLib
         /// </summary>
         public unsafe override int Read(byte[] buffer, int offset, int count)
         {
+            if (count == 0)
+                return 0;
             if (count > m_CurrentBufferSize)
             {
                 if (m_CurrentBuffer != null)
@@ -81,14 +83,15 @@ namespace BusinessObjects.Enterprise.ZipLib
                 m_CurrentBufferSize = count;
                 m_CurrentBuffer = (sbyte*)Module.@new((uint)m_CurrentBufferSize);
             }
-            // Also catches a count of zero on the first call, since no buffer is allocated then.
             if (m_CurrentBuffer == null)
                 throw new ZipException(null, ZipException.Reason.rOutOfMemory);
 
             void* buf = m_CurrentBuffer;
             // res is the number of bytes decompressed; zero marks the end of the entry and is
-            // returned to the caller as the usual end of stream.
+            // returned to the caller as the usual end of stream, a negative code is an error.
             int res = Module.unzReadCurrentFile(m_ZipEntry.getZipHandle(), buf, (uint)count);
+            if (res < 0)
+                throw new ZipException("Unable to read entry " + m_ZipEntry.getEntryName());
             IntPtr arr = new IntPtr(buf);
 			// Copies only the bytes actually read, so the caller's array past offset + res is left
 			// untouched.

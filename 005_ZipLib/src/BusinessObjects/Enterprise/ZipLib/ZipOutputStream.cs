@@ -88,6 +88,8 @@ namespace BusinessObjects.Enterprise.ZipLib
         /// </summary>
         public unsafe override void Write(byte[] buffer, int offset, int count)
         {
+            if(count == 0)
+                return;
             if(count > m_CurrentBufferSize)
             {
                 if(m_CurrentBuffer != null)
@@ -95,15 +97,14 @@ namespace BusinessObjects.Enterprise.ZipLib
                 m_CurrentBufferSize = count;
                 m_CurrentBuffer = (sbyte*)Module.@new((uint)m_CurrentBufferSize);
             }
-            // Also catches a count of zero on the first call, since no buffer is allocated then.
             if(m_CurrentBuffer == null)
                 throw new ZipException(null, ZipException.Reason.rOutOfMemory);
 
             void* buf = m_CurrentBuffer;
             IntPtr arr = new IntPtr(buf);
             Marshal.Copy(buffer, offset, arr, count);
-            // The return code is ignored, so a failed write is not reported to the caller.
-            Module.zipWriteInFileInZip(m_zipHandle, buf, (uint)count);
+            if(Module.zipWriteInFileInZip(m_zipHandle, buf, (uint)count) != 0)
+                throw new ZipException("Unable to write to the entry");
         }
 
         public override int Read(byte[] buffer, int offset, int count)
@@ -138,11 +139,10 @@ namespace BusinessObjects.Enterprise.ZipLib
 			// Method 8 is deflate; the level is read at this moment, so changing Level later
 			// affects only following entries.
 			int err = Module.zipOpenNewFileInZip(m_zipHandle, (sbyte*)tmp.ToPointer(), null, null, 0, null, 0, null, 8, m_level);
-			// When this throws, the ANSI copy of the name is not freed.
+			Marshal.FreeHGlobal(tmp);
 			if(err != 0)
 				throw new ZipException(nameInZip,ZipException.Reason.rUnableToAddEntry);
 			m_subFileOpened = true;
-			Marshal.FreeHGlobal(tmp);
         }
         public void CloseEntry(){
             InternalSubClose();
