@@ -14,6 +14,19 @@ namespace Ralsanex.Cd.CdInstrument.Interop
 	public interface IModule : IHardware
 	{
 		/// <summary>
+		/// IHardware's members are redeclared at their vtable positions, in the same order; leaving
+		/// one out would shift every later slot and call the wrong native method.
+		/// </summary>
+		[DispId(1)]
+		new int Version { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(1)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(1)] set; }
+
+		[DispId(2)]
+		new string Model { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(2)] get; [param: In] [param: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(2)] set; }
+
+		[DispId(3)]
+		new string SerialNumber { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(3)] get; [param: In] [param: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(3)] set; }
+
+		/// <summary>
 		/// Declared as SpecialName get_/set_ pairs rather than a C# property because the setter
 		/// takes its array by ref. Both halves share DispId 4.
 		/// </summary>
@@ -40,6 +53,9 @@ namespace Ralsanex.Cd.CdInstrument.Interop
 		[SpecialName]
 		[DispId(5)]
 		void set_FPGAVersions([In] ref string[] pVal);
+
+		[DispId(6)]
+		new int Identifier { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(6)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(6)] set; }
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(20)]

@@ -11,6 +11,16 @@ namespace Ralsanex.Cd.CdInstrument.Interop
     public interface ISource : IHardware
     {
         /// <summary>
+        /// IHardware's members are redeclared at their vtable positions, in the same order; leaving
+        /// one out would shift every later slot and call the wrong native method.
+        /// </summary>
+        [DispId(1)]
+        new int Version { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1)] set; }
+        [DispId(2)]
+        new string Model { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(2)] get; [param: In] [param: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(2)] set; }
+        [DispId(3)]
+        new string SerialNumber { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(3)] get; [param: In] [param: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(3)] set; }
+        /// <summary>
         /// Getter and setter share DispId 4 and form one COM property; SpecialName keeps them as
         /// accessors.
         /// </summary>
@@ -33,6 +43,8 @@ namespace Ralsanex.Cd.CdInstrument.Interop
         [SpecialName]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void set_FPGAVersions([In] ref string[] pVal);
+        [DispId(6)]
+        new int Identifier { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(6)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(6)] set; }
         /// <summary>
         /// Lifecycle members sit at 20 to 22 and 30 to 31, apart from the property DispIds.
         /// </summary>

@@ -15,7 +15,7 @@ namespace Ralsanex.Cd.CdInstrument
       /// <summary>
       /// Codes are grouped by hundreds: 1100s concern files, 1500s concern object and state, 2000
       /// onward concern the module, and 3500 onward concern signal and measurement. A code one to
-      /// nine above a base refines it, so 2901 and 2902 narrow 2900, and 3101 to 3108 narrow 3100.
+      /// nine above a base refines it, so 2901 and 2902 narrow 2900, and 3101 to 3109 narrow 3100.
       /// </summary>
       CDI_UNKNOWN_CODE = 1000, 
       CDI_ERFF_INVALID_FILE = 1100, 
@@ -69,11 +69,7 @@ namespace Ralsanex.Cd.CdInstrument
       CDI_CRITICAL_MODULE_ERROR_MC2310 = 3106, 
       CDI_CRITICAL_MODULE_ERROR_ANALOG = 3107, 
       CDI_CRITICAL_MODULE_ERROR_WATTMETER = 3108, 
-      /// <summary>
-      /// This member shares the value 3100. Converting 3100 back to a name therefore gives either
-      /// member, so compare by number rather than by name.
-      /// </summary>
-      CDI_CRITICAL_MODULE_ERROR_MEMORY = 3100, 
+      CDI_CRITICAL_MODULE_ERROR_MEMORY = 3109, 
       CDI_CRITICAL_MODULE_HIGH_TEMP = 3150, 
       CDI_CRITICAL_MODULE_LOW_TEMP = 3160, 
       CDI_MODULE_PARAM_ERROR = 3200, 
