@@ -282,12 +282,14 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 
                             if (reader3930 != null) reader3930.Editor = null;
                             if (reader3920 != null) reader3920.Editor = null;
+                            if (readerPMV != null) ((IReader)readerPMV).Editor = null;
                         }
                         finally
                         {
                             reader = null;
                             if (reader3930 != null) while (Marshal.ReleaseComObject(reader3930) > 0);
                             if (reader3920 != null) while (Marshal.ReleaseComObject(reader3920) > 0);
+                            if (readerPMV != null) while (Marshal.ReleaseComObject(readerPMV) > 0);
                             if (editor != null) while (Marshal.ReleaseComObject(editor) > 0);
                         }
                     }
@@ -393,6 +395,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter
                         {
                             if (reader3930 != null) while (Marshal.ReleaseComObject(reader3930) > 0);
                             if (reader3920 != null) while (Marshal.ReleaseComObject(reader3920) > 0);
+                            if (readerPMV != null) while (Marshal.ReleaseComObject(readerPMV) > 0);
                         }
 
                         // Set the toggle all flag

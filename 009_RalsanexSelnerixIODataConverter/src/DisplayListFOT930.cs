@@ -44,6 +44,8 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 		{
 			if( disposing )
 			{
+                if (converter != null)
+                    converter.ItemConverted -= new ItemConvertedEventHandler(converter_ItemConverted);
                 converter = null; // Note: Make a clean foot print, if somebody has a hold of it.
 
 				if(components != null)

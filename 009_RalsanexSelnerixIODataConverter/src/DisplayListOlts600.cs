@@ -42,6 +42,8 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 		{
 			if(disposing)
 			{
+				if(converter != null)
+					converter.ItemConverted -= new ItemConvertedEventHandler(converter_ItemConverted);
 				converter = null;
 
 				if(components != null)

@@ -1128,7 +1128,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter {
 		/// </summary>
 		protected override void OnKeyUp(KeyEventArgs e) {
 			base.OnKeyUp(e);
-			if(!e.Handled && e.KeyCode == Keys.F1 || e.KeyCode == Keys.Help) {
+			if(!e.Handled && (e.KeyCode == Keys.F1 || e.KeyCode == Keys.Help)) {
 				buttonHelp_Click(buttonHelp, new EventArgs());
 			}
 		}
