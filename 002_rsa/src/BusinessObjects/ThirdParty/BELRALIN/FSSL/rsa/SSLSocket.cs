@@ -38,9 +38,9 @@ namespace BusinessObjects.ThirdParty.BELRALIN.FSSL.rsa {
             int ret = 0;
             while (true) {
                 ret = Module.SSL_connect(ssl);
-                // Codes 2 and 3 retry the handshake in a tight loop with no limit. Codes 1 and 5 (the
-                // peer dropped the connection) free the session and fail as NO_PERMISSION. Any other
-                // code, success included, leaves the loop and keeps the session.
+                // Codes 2 and 3 retry the handshake in a tight loop with no limit. Code 1, and code 5
+                // when the connection failed under it, free the session and fail as NO_PERMISSION.
+                // Any other code, success included, leaves the loop and keeps the session.
                 switch (Module.SSL_get_error(ssl, ret)) {
                     case 2:
                     case 3:
