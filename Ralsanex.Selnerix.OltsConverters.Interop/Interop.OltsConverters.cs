@@ -10,7 +10,7 @@ namespace Ralsanex.Selnerix.OltsConverters.Interop {
     [global::System.Runtime.InteropServices.GuidAttribute("98F7E30B-6DC8-4554-AEFA-E4168900B254")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(Reader3920Class))]
-    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IReaderEvents_Event), typeof(sync_within_multi_thread_applicationEvents_Wrapper))]
+    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IReaderEvents_Event), typeof(_IReaderEvents_EventProvider))]
     public interface Reader3920 : IReader, _IReaderEvents_Event, IReader3920 {
     }
     
@@ -56,7 +56,7 @@ namespace Ralsanex.Selnerix.OltsConverters.Interop {
     /// The managed events of _IReaderEvents. A handler added to a reader reaches the event provider,
     /// which advises a sink on the reader's connection point.
     /// </summary>
-    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IReaderEvents), typeof(sync_within_multi_thread_applicationEvents_Wrapper))]
+    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IReaderEvents), typeof(_IReaderEvents_EventProvider))]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public interface _IReaderEvents_Event {
@@ -73,7 +73,7 @@ namespace Ralsanex.Selnerix.OltsConverters.Interop {
     [global::System.Runtime.InteropServices.GuidAttribute("B20A7641-E81A-40CE-82CF-44BA3D572A15")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(Reader3930Class))]
-    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IReaderEvents_Event), typeof(sync_within_multi_thread_applicationEvents_Wrapper))]
+    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IReaderEvents_Event), typeof(_IReaderEvents_EventProvider))]
     public interface Reader3930 : IReader, _IReaderEvents_Event, IReader3930 {
     }
     
@@ -84,7 +84,7 @@ namespace Ralsanex.Selnerix.OltsConverters.Interop {
     [global::System.Runtime.InteropServices.GuidAttribute("D70DD868-9214-45F6-8198-D44D03D24C69")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(ReaderHhdtClass))]
-    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IReaderEvents_Event), typeof(sync_within_multi_thread_applicationEvents_Wrapper))]
+    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IReaderEvents_Event), typeof(_IReaderEvents_EventProvider))]
     public interface ReaderHhdt : IReaderHhdt, _IReaderEvents_Event, IReader {
     }
     
@@ -95,7 +95,7 @@ namespace Ralsanex.Selnerix.OltsConverters.Interop {
     [global::System.Runtime.InteropServices.GuidAttribute("B0A921DD-E28D-4C93-BC01-5261D6A4B30D")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(Reader930Class))]
-    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IReaderEvents_Event), typeof(sync_within_multi_thread_applicationEvents_Wrapper))]
+    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IReaderEvents_Event), typeof(_IReaderEvents_EventProvider))]
     public interface Reader930 : IReader, _IReaderEvents_Event, IReader930v2, IReader930 {
     }
     
@@ -106,7 +106,7 @@ namespace Ralsanex.Selnerix.OltsConverters.Interop {
     [global::System.Runtime.InteropServices.GuidAttribute("171AA165-E8CE-48DF-8D83-ED2544D7D8F2")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(ReaderPowerMeterFtbClass))]
-    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IReaderEvents_Event), typeof(sync_within_multi_thread_applicationEvents_Wrapper))]
+    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IReaderEvents_Event), typeof(_IReaderEvents_EventProvider))]
     public interface ReaderPowerMeterFtb : IReader, _IReaderEvents_Event, IReaderPowerMeterFtb {
     }
     

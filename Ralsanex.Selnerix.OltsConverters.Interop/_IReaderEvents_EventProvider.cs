@@ -10,7 +10,7 @@ namespace Ralsanex.Selnerix.OltsConverters.Interop
 	/// runtime builds it over a reader; each handler added gets its own sink helper and Advise
 	/// cookie on the reader's _IReaderEvents connection point.
 	/// </summary>
-	internal sealed class sync_within_multi_thread_applicationEvents_Wrapper : _IReaderEvents_Event, IDisposable
+	internal sealed class _IReaderEvents_EventProvider : _IReaderEvents_Event, IDisposable
 	{
 		private IConnectionPointContainer m_ConnectionPointContainer;
 		private ArrayList m_aEventSinkHelpers;
@@ -129,7 +129,7 @@ namespace Ralsanex.Selnerix.OltsConverters.Interop
 			remove { remove_ConnectionCompleted(value); }
 		}
 
-		public sync_within_multi_thread_applicationEvents_Wrapper(object obj)
+		public _IReaderEvents_EventProvider(object obj)
 		{
 			m_ConnectionPointContainer = (IConnectionPointContainer)obj;
 		}
@@ -151,7 +151,7 @@ namespace Ralsanex.Selnerix.OltsConverters.Interop
 			}
 		}
 
-		~sync_within_multi_thread_applicationEvents_Wrapper()
+		~_IReaderEvents_EventProvider()
 		{
 			try
 			{
