@@ -160,7 +160,7 @@ namespace Ralsanex.Selnerix.OltsConverters.Interop {
     /// Interface IReader
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.GuidAttribute("EAC69450-CD78-4BC7-A422-E32D1B31D5AB")]
     public interface IReader {
         
@@ -217,7 +217,7 @@ namespace Ralsanex.Selnerix.OltsConverters.Interop {
     /// Interface IReader930
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.GuidAttribute("6591CFA1-1B47-467C-9663-45DBE134E5F8")]
     public interface IReader930 {
         
@@ -245,7 +245,7 @@ namespace Ralsanex.Selnerix.OltsConverters.Interop {
     /// Interface IReader930v2
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.GuidAttribute("B46AA146-5240-4186-8C16-763A1884DE6A")]
     public interface IReader930v2 : IReader930 {
 
@@ -281,7 +281,7 @@ namespace Ralsanex.Selnerix.OltsConverters.Interop {
     /// Interface IReaderHhdt
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.GuidAttribute("5ED0F290-BDEA-4EDE-A77E-CF7E238E9E88")]
     public interface IReaderHhdt : IReader {
         
@@ -374,7 +374,7 @@ namespace Ralsanex.Selnerix.OltsConverters.Interop {
     /// Warning: if you use this interface, the parameters must be correctly initialized for your "Selnerix" xml filter.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))), global::System.Runtime.InteropServices.GuidAttribute("B75E248A-20EB-41A6-94F0-B6124EB222E8")]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), global::System.Runtime.InteropServices.GuidAttribute("B75E248A-20EB-41A6-94F0-B6124EB222E8")]
     public interface IEditorXml2 : IEditorXml {
         
         /// <summary>
