@@ -7,12 +7,12 @@ namespace OltsConvertersLib {
     /// <summary>
     /// The members below redeclare the inherited IEditorXml interface, so COM slot order follows
     /// declaration order. Keep the inherited members first and never reorder, insert or remove a
-    /// member, or calls will reach the wrong native method. TypeLibType 4160 combines the Dual and
+    /// member, or calls will reach the wrong native method. TypeLibType combines the Dual and
     /// Dispatchable flags, so callers may bind through the vtable or through IDispatch.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("B75E248A-20EB-41A6-94F0-B6124EB222E8")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IEditorXml2 : IEditorXml {
         
         /// <summary>
@@ -222,7 +222,7 @@ namespace OltsConvertersLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("EAC69450-CD78-4BC7-A422-E32D1B31D5AB")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IReader {
         
         /// <summary>
@@ -249,7 +249,7 @@ namespace OltsConvertersLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("6591CFA1-1B47-467C-9663-45DBE134E5F8")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IReader930 {
         
         [System.Runtime.InteropServices.DispId(1)]
@@ -280,7 +280,7 @@ namespace OltsConvertersLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("B46AA146-5240-4186-8C16-763A1884DE6A")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IReader930v2 : IReader930 {
         
         [System.Runtime.InteropServices.DispId(1)]
@@ -310,7 +310,7 @@ namespace OltsConvertersLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("5ED0F290-BDEA-4EDE-A77E-CF7E238E9E88")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IReaderHhdt : IReader {
         
         [System.Runtime.InteropServices.DispId(150)]
@@ -329,8 +329,8 @@ namespace OltsConvertersLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("98F7E30B-6DC8-4554-AEFA-E4168900B254")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("OltsConvertersLib._IReaderEvents\0\0")]
     public class Reader3920Class : IReader, Reader3920, _IReaderEvents_Event, IReader3920 {
         
@@ -389,8 +389,8 @@ namespace OltsConvertersLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("B20A7641-E81A-40CE-82CF-44BA3D572A15")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("OltsConvertersLib._IReaderEvents\0\0")]
     public class Reader3930Class : IReader, Reader3930, _IReaderEvents_Event, IReader3930 {
         
@@ -445,8 +445,8 @@ namespace OltsConvertersLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("B0A921DD-E28D-4C93-BC01-5261D6A4B30D")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("OltsConvertersLib._IReaderEvents\0\0")]
     public class Reader930Class : IReader, Reader930, _IReaderEvents_Event, IReader930v2 {
         
@@ -518,8 +518,8 @@ namespace OltsConvertersLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("D70DD868-9214-45F6-8198-D44D03D24C69")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("OltsConvertersLib._IReaderEvents\0\0")]
     public class ReaderHhdtClass : IReaderHhdt, ReaderHhdt, _IReaderEvents_Event, IReader {
         
@@ -583,8 +583,8 @@ namespace OltsConvertersLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("171AA165-E8CE-48DF-8D83-ED2544D7D8F2")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("OltsConvertersLib._IReaderEvents\0\0")]
     public class ReaderPowerMeterFtbClass : IReader, ReaderPowerMeterFtb, _IReaderEvents_Event, IReaderPowerMeterFtb {
         
@@ -634,13 +634,13 @@ namespace OltsConvertersLib {
     }
     
     /// <summary>
-    /// InterfaceType 2 makes this a pure dispinterface. The native side raises events by DispId
+    /// InterfaceIsIDispatch makes this a pure dispinterface. The native side raises events by DispId
     /// only, so DispIds 1 and 2 must stay fixed, while the method order here does not matter.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("CA5DAA25-8E37-44EF-BDD1-D219E0273848")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IReaderEvents {
         
         /// <summary>
