@@ -125,7 +125,7 @@ namespace OltsConvertersLib {
         }
         
         /// <summary>
-        /// The path is relative, and the shown code does not fix what it is relative to. Test with
+        /// The path is relative, and nothing here fixes what it is relative to. Test with
         /// the location the exported report will be written to.
         /// </summary>
         [System.Runtime.InteropServices.DispId(10)]
