@@ -25,7 +25,7 @@ namespace Ralsanex.Selnerix.OltsConverters.Interop {
     public interface _IReaderEvents {
         
         /// <summary>
-        /// The name must keep the spelling ConvertionCompleted, because the event wrapper and the
+        /// The name must keep the spelling ConvertionCompleted, because the event provider and the
         /// Convert documentation refer to it. DispId 1 is the id the native side raises.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(1)]
