@@ -29,12 +29,12 @@ namespace Ralsanex.Selnerix.ModulePpm350.Interop
 			UCOMIConnectionPoint pCP = null;
 			// These bytes identify the event interface whose connection point is requested. Advise
 			// expects the sink to implement the interface named here.
-			Guid tmp = (new Guid(new byte[] {33, 111, 129, 28, 31, 88, 78, 66, 163, 250, 54, 60, 193, 101, 238, 41}));
+			Guid eventsInterfaceId = new Guid(new byte[] {33, 111, 129, 28, 31, 88, 78, 66, 163, 250, 54, 60, 193, 101, 238, 41});
 			// A failed lookup surfaces as an exception, so neither field below is set and the next
 			// add tries the lookup again.
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
+			m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out pCP);
 
-			m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
