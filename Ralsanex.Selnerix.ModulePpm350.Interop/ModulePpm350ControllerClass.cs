@@ -6,7 +6,7 @@ namespace Ralsanex.Selnerix.ModulePpm350.Interop {
     
     
     /// <summary>
-    ///The System.ComponentModel.Com2Interop.ImporterEventArgs.CoClass for Assembly Ralsanex.Selnerix.ModulePpm350.Interop.
+    ///The ModulePpm350Controller Class coclass for Assembly Ralsanex.Selnerix.ModulePpm350.Interop.
     ///</summary>
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
