@@ -48,14 +48,14 @@ public partial class RSAContextData : ContextData // implements ContextData
       {
         TrustDecider decider = m_decider;
         ssl_ctx_st* ctx = (ssl_ctx_st*)ctx_;
-        ISSLSocket sock_rsa_impl_w_d_ = null;
+        ISSLSocket sock = null;
 
         if(ctx!=null && decider!=null)
         {
-          sock_rsa_impl_w_d_ = new SSLSocket(socket, ctx, decider);
+          sock = new SSLSocket(socket, ctx, decider);
           // The handshake runs while the lock is held, so a slow peer blocks destroy() and other
           // connections on this context.
-          sock_rsa_impl_w_d_.connect();
+          sock.connect();
         }
         else
         {
@@ -63,7 +63,7 @@ public partial class RSAContextData : ContextData // implements ContextData
           // NO_RESOURCES rather than a socket.
           throw new NO_RESOURCES();
         }
-        return sock_rsa_impl_w_d_;
+        return sock;
       }
   }
 
@@ -73,18 +73,18 @@ public partial class RSAContextData : ContextData // implements ContextData
       {
         TrustDecider decider = m_decider;
         ssl_ctx_st* ctx = (ssl_ctx_st*)ctx_;
-        ISSLSocket sock_rsa_impl_w_d_ = null;
+        ISSLSocket sock = null;
 
         if(ctx!=null && decider!=null)
           {
-            sock_rsa_impl_w_d_ = new SSLSocket(socket, ctx, decider);
-            sock_rsa_impl_w_d_.accept();
+            sock = new SSLSocket(socket, ctx, decider);
+            sock.accept();
           }
         else
           {
             throw new NO_RESOURCES();
           }
-        return sock_rsa_impl_w_d_;
+        return sock;
       }
   }
 
