@@ -51,8 +51,7 @@ public partial class RSAContextData
       }
     Module.SSL_CTX_set_verify_mode(ctx, SSL_VERIFY_PEER | SSL_VERIFY_FAIL_IF_NO_PEER_CERT);
     Module.SSL_CTX_set_cert_verify_callback(ctx, Module.certVerifyCallback, null);
-    int sid = id;
-    Module.SSL_CTX_set_session_id_context(ctx, (byte*)&sid, sizeof(int));
+    Module.SSL_CTX_set_session_id_context(ctx, (byte*)&id, sizeof(int));
     m_decider = decider;
   }
 
