@@ -48,7 +48,7 @@ public class RSA_Certificate_impl : global::BusinessObjects.ThirdParty.BELRALIN.
 	// implementation throws InvalidCastException.
 	evp_pkey_st*	pkey = (evp_pkey_st*)Module.getPublicKey(((RSA_Certificate_impl)cert)._OB_getX509());
 	if (pkey == null
-	    || Module.SSLCERT_verify((void*)m_x509, pkey) <= 0)
+	    || Module.SSLCERT_verify(m_x509, pkey) <= 0)
 	    return false;
 
 	return true;

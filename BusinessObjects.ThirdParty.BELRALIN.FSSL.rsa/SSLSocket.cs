@@ -117,7 +117,7 @@ namespace BusinessObjects.ThirdParty.BELRALIN.FSSL.rsa {
             System.IntPtr arrayAddr = System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(buffer, offset);
             // Returns the raw SSL_read result, which can be zero or negative on error rather than
             // an exception; socketFlags is ignored.
-            int ret = Module.SSL_read((ssl_st*) m_ssl, (sbyte*)(void*)arrayAddr, size);
+            int ret = Module.SSL_read((ssl_st*) m_ssl, (sbyte*)arrayAddr, size);
             if (gchBytes.IsAllocated) {
                 gchBytes.Free();
             }
@@ -136,7 +136,7 @@ namespace BusinessObjects.ThirdParty.BELRALIN.FSSL.rsa {
             System.Runtime.InteropServices.GCHandle gchBytes = System.Runtime.InteropServices.GCHandle.Alloc(buffer, System.Runtime.InteropServices.GCHandleType.Pinned);
             System.IntPtr arrayAddr = System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(buffer, offset);
             // Returns the raw SSL_write result, with the same error rules as Receive.
-            int ret = Module.SSL_write((ssl_st*)m_ssl, (sbyte*)(void*)arrayAddr, size);
+            int ret = Module.SSL_write((ssl_st*)m_ssl, (sbyte*)arrayAddr, size);
             if (gchBytes.IsAllocated) {
                 gchBytes.Free();
             }
