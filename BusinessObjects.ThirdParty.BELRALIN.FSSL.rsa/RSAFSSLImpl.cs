@@ -20,7 +20,7 @@ public class RSAFSSLImpl : FSSLImpl
   /// Each call builds a new context; the caller owns it and must call destroy() to free it.
   /// </summary>
   virtual public ContextData createContextData(
-    int					i,
+    int					id,
     Certificate[]			chain,
     byte[]				private_key,
     byte[]	passphrase,
@@ -28,15 +28,15 @@ public class RSAFSSLImpl : FSSLImpl
     int[]					ciphers,
     Logger					logger)
   {
-    return new RSAContextData(i, chain, private_key, passphrase, decider, ciphers, logger);
+    return new RSAContextData(id, chain, private_key, passphrase, decider, ciphers, logger);
   }
     
   virtual public ContextData createAnonContextData(
-    int i,
+    int id,
     int[] ciphers,
     Logger logger)
   {
-    return new RSAContextData(i, ciphers, logger);
+    return new RSAContextData(id, ciphers, logger);
   }
 
   /// <summary>

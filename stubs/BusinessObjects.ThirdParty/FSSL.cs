@@ -93,9 +93,9 @@ using BusinessObjects.ThirdParty.BELRALIN.FSSL;
 // The SSL plug-in's factory of contexts and certificates.
 public interface FSSLImpl
 {
-  ContextData createContextData(int i, Certificate[] chain, byte[] private_key, byte[] passphrase,
+  ContextData createContextData(int id, Certificate[] chain, byte[] private_key, byte[] passphrase,
                                 TrustDecider decider, int[] ciphers, Logger logger);
-  ContextData createAnonContextData(int i, int[] ciphers, Logger logger);
+  ContextData createAnonContextData(int id, int[] ciphers, Logger logger);
   Certificate createCertificate(byte[] oct, Logger logger);
 }
 }
