@@ -32,20 +32,20 @@ public class CipherUtil {
 	return s_ciphersMap[cipher] as string;
     }
     //
-    public static bool anonCiphers(int[] cipher) {
+    public static bool anonCiphers(int[] ciphers) {
 
 	int j;
 	int i;
-	bool sign;
+	bool found;
 	int[] anonCiphers = global::BusinessObjects.ThirdParty.BELRALIN.FSSL.FSSL.ADH_ciphers;
 	
-	sign = false;
-	for (i = 0; i < cipher.Length; i++) {
+	found = false;
+	for (i = 0; i < ciphers.Length; i++) {
 	    for (j = 0; anonCiphers.Length > j; j ++) {
-		if (anonCiphers[j] == cipher[i]) sign = true;
+		if (anonCiphers[j] == ciphers[i]) found = true;
 	    }
-	    if (!sign) return false;
-	    sign = false;
+	    if (!found) return false;
+	    found = false;
 	}
 	return true;
     }
