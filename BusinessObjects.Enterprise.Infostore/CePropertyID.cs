@@ -18,8 +18,7 @@ namespace BusinessObjects.Enterprise.Infostore
         /// </summary>
         public static string idToName(int id)
         {
-            string ret = IDHelper.idToName(id);
-            return ret;
+            return IDHelper.idToName(id);
         }
 
         /// <summary>
@@ -29,8 +28,7 @@ namespace BusinessObjects.Enterprise.Infostore
         /// </summary>
         public static int define(string name)
         {
-            int ret = IDHelper.define(name);
-            return ret;
+            return IDHelper.define(name);
         }
 
         /// <summary>
@@ -313,9 +311,6 @@ namespace BusinessObjects.Enterprise.Infostore
         public static readonly int SI_CORPORATE_CATEGORIES = PropertyIds.SI_CORPORATE_CATEGORIES;
         public static readonly int SI_PERSONAL_CATEGORIES = PropertyIds.SI_PERSONAL_CATEGORIES;
 
-        /// <summary>
-        /// The spacing before "=" and ";" varies in this block. It has no effect on the values.
-        /// </summary>
         public static readonly int SI_CONNECTION = PropertyIds.SI_CONNECTION ;
         public static readonly int SI_LIMIT_RESULTSETSIZE= PropertyIds.SI_LIMIT_RESULTSETSIZE ;
         public static readonly int SI_RESULTSETSIZE_VALUE= PropertyIds.SI_RESULTSETSIZE_VALUE ;
