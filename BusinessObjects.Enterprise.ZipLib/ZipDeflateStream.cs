@@ -86,16 +86,14 @@ namespace BusinessObjects.Enterprise.ZipLib
             if (m_CurrentBuffer == null)
                 throw new ZipException(null, ZipException.Reason.rOutOfMemory);
 
-            void* buf = m_CurrentBuffer;
             // res is the number of bytes decompressed; zero marks the end of the entry and is
             // returned to the caller as the usual end of stream, a negative code is an error.
-            int res = Module.unzReadCurrentFile(m_ZipEntry.getZipHandle(), buf, (uint)count);
+            int res = Module.unzReadCurrentFile(m_ZipEntry.getZipHandle(), m_CurrentBuffer, (uint)count);
             if (res < 0)
                 throw new ZipException("Unable to read entry " + m_ZipEntry.getEntryName());
-            IntPtr arr = new IntPtr(buf);
 			// Copies only the bytes actually read, so the caller's array past offset + res is left
 			// untouched.
-			Marshal.Copy(arr, buffer, offset, res);
+			Marshal.Copy(new IntPtr(m_CurrentBuffer), buffer, offset, res);
             return res;
         }
 

@@ -100,10 +100,8 @@ namespace BusinessObjects.Enterprise.ZipLib
             if(m_CurrentBuffer == null)
                 throw new ZipException(null, ZipException.Reason.rOutOfMemory);
 
-            void* buf = m_CurrentBuffer;
-            IntPtr arr = new IntPtr(buf);
-            Marshal.Copy(buffer, offset, arr, count);
-            if(Module.zipWriteInFileInZip(m_zipHandle, buf, (uint)count) != 0)
+            Marshal.Copy(buffer, offset, new IntPtr(m_CurrentBuffer), count);
+            if(Module.zipWriteInFileInZip(m_zipHandle, m_CurrentBuffer, (uint)count) != 0)
                 throw new ZipException("Unable to write to the entry");
         }
 
@@ -177,7 +175,7 @@ namespace BusinessObjects.Enterprise.ZipLib
                 }
                 InternalSubClose();
                 // A null comment writes the archive with no global comment.
-                Module.zipClose(m_zipHandle,(sbyte*)null);
+                Module.zipClose(m_zipHandle, null);
                 m_zipHandle = null;
             }
             m_closed = true;
