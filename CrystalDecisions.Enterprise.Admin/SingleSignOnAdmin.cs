@@ -37,8 +37,7 @@ namespace CrystalDecisions.Enterprise.Admin
 
 		public static explicit operator SingleSignOnAdmin(CrystalDecisions.Enterprise.Desktop.ServerAdmin existingObject)
 		{
-			SingleSignOnAdmin returnValue = new SingleSignOnAdmin(existingObject);
-			return returnValue;
+			return new SingleSignOnAdmin(existingObject);
 		}
 
 		/// <summary>
