@@ -14,7 +14,7 @@ namespace Ralsanex.Cd.CdInstrument.Interop
     /// adds no slots. Casting an object to this interface runs QueryInterface with this GUID and
     /// throws InvalidCastException when the object does not support it.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("123195E8-7CA5-481B-BFD3-E850DE66BE73")]
     public interface IAcquisitionSettings2 : IAcquisitionSettings
@@ -196,7 +196,7 @@ namespace Ralsanex.Cd.CdInstrument.Interop
     /// do not renumber them to close the gap. The vtable order follows the same rules as the other
     /// dual interfaces.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("72F7F3E6-AEDE-479B-B6E6-54D5D0AF9390")]
     public interface IAdditionalInformation
@@ -228,7 +228,7 @@ namespace Ralsanex.Cd.CdInstrument.Interop
     /// interface is unsupported. Each returned object is held by a runtime callable wrapper, which
     /// releases its COM reference when finalized or passed to Marshal.ReleaseComObject.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("CB61725E-0228-459E-BB8A-21F927C4955F")]
     public interface IDUT
@@ -294,7 +294,7 @@ namespace Ralsanex.Cd.CdInstrument.Interop
     /// to automation types such as BSTR and SAFEARRAY. FHidden only hides the interface from type
     /// browsers.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [System.Runtime.InteropServices.GuidAttribute("27E8D191-2989-4A84-BA2F-01D44E99DF12")]
     [System.Runtime.InteropServices.ComImportAttribute()]

@@ -61,7 +61,7 @@ namespace Ralsanex.Cd.CdInstrument.Interop
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Load([MarshalAs(UnmanagedType.BStr), In] string path, [MarshalAs(UnmanagedType.IUnknown), In] object pIUnkRegFile);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x1f)]
+        [DispId(31)]
         void Save([MarshalAs(UnmanagedType.BStr), In] string path, [MarshalAs(UnmanagedType.IUnknown), In] object pIUnkRegFile);
     }
 }

@@ -8,9 +8,9 @@ namespace Ralsanex.Cd.CdInstrument.Interop {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("DEFECB48-F1D2-45D4-926C-659E61494243")]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("Ralsanex.Cd.CdInstrument.Interop._IInstrumentEvents\0\0")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class InstrumentClass : IInstrument, Instrument, _IInstrumentEvents_Event, IEngineering {
         
         /// <summary>

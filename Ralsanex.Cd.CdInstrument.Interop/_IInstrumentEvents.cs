@@ -26,7 +26,7 @@ namespace Ralsanex.Cd.CdInstrument.Interop {
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     [System.Runtime.InteropServices.ComEventInterface(typeof(_IInstrumentEvents), typeof(_IInstrumentEvents_EventProvider))]
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface _IInstrumentEvents_Event {
         
         event _IInstrumentEvents_NewSamplesEventHandler NewSamples;
