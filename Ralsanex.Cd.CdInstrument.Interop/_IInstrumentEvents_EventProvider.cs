@@ -9,7 +9,6 @@ namespace Ralsanex.Cd.CdInstrument.Interop {
         /// lookup throws, m_ConnectionPoint stays null, so the next add retries.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
             // These 16 bytes form the IID of the event source interface. They must match what the
             // container exposes, or FindConnectionPoint finds no connection point.
             System.Guid tmpIID = new System.Guid(new byte[] {
@@ -29,8 +28,7 @@ namespace Ralsanex.Cd.CdInstrument.Interop {
                         144,
                         235,
                         50});
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -46,11 +44,9 @@ namespace Ralsanex.Cd.CdInstrument.Interop {
                 // Every add gets its own sink and cookie, even for a delegate already added.
                 // Adding the same handler twice gives two sinks, and each needs its own remove.
                 _IInstrumentEvents_SinkHelper eventSinkHelper = new _IInstrumentEvents_SinkHelper();
-                int cookie = 0;
                 // Advise runs before the sink is listed, so if it throws, nothing is stored. The
                 // cookie it returns is the only handle Unadvise accepts later.
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_NewSamplesDelegate = newEventDelegate;
                 // The list keeps the sink reachable and remembers its cookie until the matching
                 // remove.
@@ -113,9 +109,7 @@ namespace Ralsanex.Cd.CdInstrument.Interop {
                     Init();
                 }
                 _IInstrumentEvents_SinkHelper eventSinkHelper = new _IInstrumentEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_NewReferenceSamplesDelegate = newEventDelegate;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -165,9 +159,7 @@ namespace Ralsanex.Cd.CdInstrument.Interop {
                     Init();
                 }
                 _IInstrumentEvents_SinkHelper eventSinkHelper = new _IInstrumentEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_NewErrorCodeDelegate = newEventDelegate;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -217,9 +209,7 @@ namespace Ralsanex.Cd.CdInstrument.Interop {
                     Init();
                 }
                 _IInstrumentEvents_SinkHelper eventSinkHelper = new _IInstrumentEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_NewStateCodeDelegate = newEventDelegate;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -269,9 +259,7 @@ namespace Ralsanex.Cd.CdInstrument.Interop {
                     Init();
                 }
                 _IInstrumentEvents_SinkHelper eventSinkHelper = new _IInstrumentEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_NewWavelengthRefDelegate = newEventDelegate;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
