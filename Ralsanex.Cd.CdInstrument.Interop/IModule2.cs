@@ -47,12 +47,8 @@ namespace Ralsanex.Cd.CdInstrument.Interop
 		[DispId(5)]
 		new void set_FPGAVersions([In] ref string[] pVal);
 
-		/// <summary>
-		/// Identifier is the only member new in this interface that falls between the inherited
-		/// slots. Its position here is fixed by the type library.
-		/// </summary>
 		[DispId(6)]
-		int Identifier { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(6)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(6)] set; }
+		new int Identifier { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(6)] get; [param: In] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(6)] set; }
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(20)]
