@@ -38,7 +38,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 		{
 			get
 			{
-				return 2200;
+				return (int)HelpTopicFOT600Ids.MainConvertPage;
 			}
 		}
 
@@ -46,7 +46,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 		{
 			get
 			{
-				return 2250;
+				return (int)HelpTopicFOT600Ids.OptionPage;
 			}
 		}
 

@@ -1137,7 +1137,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter {
 			try {
 
 				// This topic is used when no converter matches the selected tab.
-				int topicId = 1000;
+				int topicId = (int)HelpTopicIds.MainPage;
 
                 foreach(BaseConverter converter in MainContext.SupportedConverters) {
                     switch(converter.Key) {
