@@ -67,12 +67,11 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 		{
 			get
 			{
-				object[] sourceFormats = new object[] {
+				return new object[] {
 					new SupportedSourceFormats(StringTable.GetString("Olts600ConverterType.HHDT.Text." + settings.OemName),
 					StringTable.GetString("ConverterType.Olts600.HHDT.Filter"), 
 					"hhdt", ConverterSourceType.Olts_HHDT, this) 
 				};
-				return sourceFormats;
 			}
 		}
 		#endregion
@@ -86,21 +85,16 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 		/// <returns> Array of SupportedConverter objects. </returns>
 		public override object[] GetSupportedConvertsForSource(ConverterSourceType source)
 		{
-			object[] aviableConverters;
-
-			// The numeric IDs 1, 2 and 3 are stored as OutputConverterID and cast to
-			// ConverterType, so they must stay matched to that enum.
-			aviableConverters = new object[] 
+			// The IDs are stored as OutputConverterID and cast back to ConverterType.
+			return new object[] 
 			{
-				new SupportedConverter(StringTable.GetString("FOT930ConverterType.OLTS2.Text"), StringTable.GetString("ConverterType.OLTS2.Filter"), "olts2", 3, 
+				new SupportedConverter(StringTable.GetString("FOT930ConverterType.OLTS2.Text"), StringTable.GetString("ConverterType.OLTS2.Filter"), "olts2", (int)ConverterType.Res, 
 					this),
-				new SupportedConverter(StringTable.GetString("ConverterType.TabSeparatedText.Text"), StringTable.GetString("ConverterType.TabSeparatedText.Filter"), "txt", 1, 
+				new SupportedConverter(StringTable.GetString("ConverterType.TabSeparatedText.Text"), StringTable.GetString("ConverterType.TabSeparatedText.Filter"), "txt", (int)ConverterType.Xls, 
 					this),
-				new SupportedConverter(StringTable.GetString("ConverterType.CommaSeparatedText.Text"), StringTable.GetString("ConverterType.CommaSeparatedText.Filter"), "csv", 2, 
+				new SupportedConverter(StringTable.GetString("ConverterType.CommaSeparatedText.Text"), StringTable.GetString("ConverterType.CommaSeparatedText.Filter"), "csv", (int)ConverterType.Csv, 
 					this)
 			};
-
-			return aviableConverters;
 		}
 
 		#endregion
