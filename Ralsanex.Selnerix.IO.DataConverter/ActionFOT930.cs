@@ -100,7 +100,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter
                     ArrayList convertFileList = this.convertList;
 
                     int convertCount = 0;
-                    double percentIncrement = (double)(100.0 / (convertFileList.Count + 2));
+                    double percentIncrement = 100.0 / (convertFileList.Count + 2);
 
                     converter.FireConversionProgress((int)(convertCount++ * percentIncrement));
 
@@ -127,9 +127,9 @@ namespace Ralsanex.Selnerix.IO.DataConverter
                                 {
                                     ascEditor.Separator = ",";
                                 }
-                                editorLegacy = (IUnitUse)ascEditor;
-                                editorLegacy.LengthUnit = (int)internalSettings.LegacyDistanceUnit;
-                                editorLegacy.PowerUnit = (int)internalSettings.LegacyPowerUnit;
+                                editorLegacy = ascEditor;
+                                editorLegacy.LengthUnit = internalSettings.LegacyDistanceUnit;
+                                editorLegacy.PowerUnit = internalSettings.LegacyPowerUnit;
                                 editor = ascEditor;
                                 setOemInfo((IOemInfo)editor);    
                                 break;  
@@ -143,10 +143,10 @@ namespace Ralsanex.Selnerix.IO.DataConverter
                                 xmlEditor.ReportName = StringTable.GetString(String.Format("convert.ReportName.{0}", 
                                                                                            internalSettings.OemName));
 
-                                editorLegacy = (IUnitUse)xmlEditor;
-                                editorLegacy.LengthUnit = (int)internalSettings.LegacyDistanceUnit;
-                                editorLegacy.PowerUnit = (int)internalSettings.LegacyPowerUnit;
-                                editor = (IEditor) xmlEditor;
+                                editorLegacy = xmlEditor;
+                                editorLegacy.LengthUnit = internalSettings.LegacyDistanceUnit;
+                                editorLegacy.PowerUnit = internalSettings.LegacyPowerUnit;
+                                editor = xmlEditor;
                                 setOemInfo((IOemInfo)editor);    
                                 break;
                             }
@@ -154,12 +154,12 @@ namespace Ralsanex.Selnerix.IO.DataConverter
                             {
                                 EditorOltsToOlts2Class olts2Editor = new EditorOltsToOlts2Class();
                                 olts2Editor.PowerTestMeasureUnit = (Int16)internalSettings.LegacyPowerUnit;
-                                editor = (IEditor)olts2Editor;
+                                editor = olts2Editor;
                                 break;
                             }
                             default:
                             {
-                                editor = (IEditor)new Editor3930Class();
+                                editor = new Editor3930Class();
                                 break;
                             }
                         }
@@ -185,21 +185,21 @@ namespace Ralsanex.Selnerix.IO.DataConverter
                                 {
                                     reader3920 = new Reader3920Class();
                                     reader3920.Editor = editor;
-                                    reader = (IReader)reader3920;
+                                    reader = reader3920;
                                     break;
                                 }
                                 case(ConverterSourceType.PMV):
                                 {
                                     readerPMV =  new ReaderPowerMeterFtbClass();
                                     ((IReader)readerPMV).Editor = editor;
-                                    reader = (IReader)readerPMV;
+                                    reader = readerPMV;
                                     break;
                                 }
                                 default:
                                 {
                                     reader3930 = new Reader3930Class();
                                     reader3930.Editor = editor;
-                                    reader = (IReader)reader3930;
+                                    reader = reader3930;
                                     break;
                                 }
                             }
@@ -230,7 +230,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter
                                 {
                                     if (File.Exists(destinationFile))
                                     {
-                                        switch (this.converter.ShowFileOverwrite((string)destinationFile))
+                                        switch (this.converter.ShowFileOverwrite(destinationFile))
                                         {
                                             case (DialogResult.Cancel):
                                             {
@@ -350,19 +350,19 @@ namespace Ralsanex.Selnerix.IO.DataConverter
                                 case(ConverterSourceType.DAT_920):
                                 {
                                     reader3920 = new Reader3920Class();
-                                    reader = (IReader)reader3920;
+                                    reader = reader3920;
                                     break;
                                 }
                                 case(ConverterSourceType.PMV):
                                 {
                                     readerPMV = new ReaderPowerMeterFtbClass();
-                                    reader = (IReader)readerPMV;
+                                    reader = readerPMV;
                                     break;
                                 }
                                 default:
                                 {
                                     reader3930 = new Reader3930Class();
-                                    reader = (IReader)reader3930;
+                                    reader = reader3930;
                                     break;
                                 }
                             }
@@ -399,7 +399,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter
                         }
 
                         // Set the toggle all flag
-                        displayControl.ListViewCables.Tag = (bool)true;
+                        displayControl.ListViewCables.Tag = true;
 
 
                         if (cableList != null)

@@ -74,7 +74,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter
                     converter.FireConversionProgress(true);
 
                     int convertCount = 0;
-                    double percentIncrement = (double)(100.0 / (convertList.Count + 1));
+                    double percentIncrement = 100.0 / (convertList.Count + 1);
 
                     converter.FireConversionProgress((int)(convertCount++ * percentIncrement));
 
@@ -82,7 +82,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter
                     {
                         // Get the correct extention for the chosen out format
                         string outputFileExtention = null;
-                        switch ((ConverterType)convertSettings.OutputFileFormatID)
+                        switch (convertSettings.OutputFileFormatID)
                         {
                             case (ConverterType.Res):     // Legacy ResX2
                             {
@@ -125,7 +125,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter
                             {
                                 if (File.Exists(destinationFile))
                                 {
-                                    switch (converter.ShowFileOverwrite((string)destinationFile))
+                                    switch (converter.ShowFileOverwrite(destinationFile))
                                     {
                                         case (DialogResult.Cancel):
                                         {
@@ -242,7 +242,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter
                         }
 
                         // Set the toggle all flag
-                        displayControl.ListViewResults.Tag = (bool)true;
+                        displayControl.ListViewResults.Tag = true;
 
                         if (resultsList != null)
                         {

@@ -125,8 +125,8 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 
         internal ApplicationSettings(SerializationInfo info, StreamingContext context)
         {
-            int major = (int)info.GetInt32(ApplicationSettings.TAG_VERSION_MAJOR);
-            int minor = (int)info.GetInt32(ApplicationSettings.TAG_VERSION_MINOR);
+            int major = info.GetInt32(ApplicationSettings.TAG_VERSION_MAJOR);
+            int minor = info.GetInt32(ApplicationSettings.TAG_VERSION_MINOR);
 
             if (major > ApplicationSettings.VERSION_MAJOR)
             {
@@ -140,18 +140,18 @@ namespace Ralsanex.Selnerix.IO.DataConverter
             this.location               = (Point)       info.GetValue("location",  typeof(Point));
             this.windowSize             = (Size)        info.GetValue("windowSize",  typeof(Size));
             this.windowState            = (FormWindowState)info.GetValue("windowState",  typeof(FormWindowState));            
-            this.lastConverter          = (ConverterSourceType)Enum.Parse(typeof(ConverterSourceType), (String)info.GetString("lastConverter"));
-            this.lastSelectedView       = (int)         info.GetInt32 ("lastSelectedView");
-            this.lastMergeSourceFolder  = (string)      info.GetString("lastMergeSourceFolder");
-            this.lastMergeDestinationFolder  = (string) info.GetString("lastMergeDestinationFolder");
+            this.lastConverter          = (ConverterSourceType)Enum.Parse(typeof(ConverterSourceType), info.GetString("lastConverter"));
+            this.lastSelectedView       = info.GetInt32 ("lastSelectedView");
+            this.lastMergeSourceFolder  = info.GetString("lastMergeSourceFolder");
+            this.lastMergeDestinationFolder  = info.GetString("lastMergeDestinationFolder");
         }
 
         #region ISerializable Members
 
         public void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            info.AddValue(ApplicationSettings.TAG_VERSION_MAJOR, (int)ApplicationSettings.VERSION_MAJOR);
-            info.AddValue(ApplicationSettings.TAG_VERSION_MINOR, (int)ApplicationSettings.VERSION_MINOR);
+            info.AddValue(ApplicationSettings.TAG_VERSION_MAJOR, ApplicationSettings.VERSION_MAJOR);
+            info.AddValue(ApplicationSettings.TAG_VERSION_MINOR, ApplicationSettings.VERSION_MINOR);
 
             info.AddValue("location",  this.location, typeof(Point));
             info.AddValue("windowSize", this.windowSize, typeof(Size));

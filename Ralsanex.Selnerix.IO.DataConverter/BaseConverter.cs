@@ -134,7 +134,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 			if(hostingControl != null && hostingControl.InvokeRequired)
 			{
 				AsyncAskForFileOverwrite async = new AsyncAskForFileOverwrite(askForFileOverwrite);
-				return (DialogResult)hostingControl.Invoke(async, new object[] {(object)outputFileName});
+				return (DialogResult)hostingControl.Invoke(async, new object[] {outputFileName});
 			}
 			else
 				return askForFileOverwrite(outputFileName);

@@ -196,8 +196,8 @@ namespace Ralsanex.Selnerix.IO.DataConverter
             // Activate or deactivate all
             if ((this.listViewCables.Items.Count > 0) && (e.Column == 0))
             {
-                bool bNewCheckState = (bool)!(bool)this.listViewCables.Tag;
-                this.listViewCables.Tag = (object)bNewCheckState;
+                bool bNewCheckState = !(bool)this.listViewCables.Tag;
+                this.listViewCables.Tag = bNewCheckState;
                 foreach (ListViewItem item in this.listViewCables.Items)
                 {
                     item.Checked = (bNewCheckState && (((CableInfoFOT930)item.Tag).Fibers > 0));
