@@ -111,9 +111,9 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 				ConverterStateChange(this, eventArgs);
 		}
 
-		internal virtual void FireItemConverted(object itenInfo)
+		internal virtual void FireItemConverted(object itemInfo)
 		{
-			ItemConvertedEventArgs eventArgs = new ItemConvertedEventArgs(itenInfo);
+			ItemConvertedEventArgs eventArgs = new ItemConvertedEventArgs(itemInfo);
 			Control hostingControl = displayListControl;
 			if(hostingControl != null && hostingControl.InvokeRequired)
 			{

@@ -60,9 +60,9 @@ namespace Ralsanex.Selnerix.IO.DataConverter
         /// <summary> 
         ///    Returns a particular string for a given Locale
         /// </summary>  
-        public static String GetString (CultureInfo uiColture, string stringID) 
+        public static String GetString (CultureInfo uiCulture, string stringID) 
         {
-            return resMan.GetString (stringID, uiColture).Replace("\\n","\n");
+            return resMan.GetString (stringID, uiCulture).Replace("\\n","\n");
         }
 
         /// <summary> 
