@@ -7,27 +7,27 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 	/// </summary>
 	public class ActionErrorEventArgs : EventArgs
 	{
-		private string statusBarMessage;
+		private string message;
 
 		public ActionErrorEventArgs()
 		{
-			statusBarMessage = string.Empty;
+			message = string.Empty;
 		}
 
 		public ActionErrorEventArgs(string message)
 		{
-			statusBarMessage = message;
+			this.message = message;
 		}
 
 		public string Message
 		{
 			get
 			{
-				return statusBarMessage;
+				return message;
 			}
 			set
 			{
-				statusBarMessage = value;
+				message = value;
 			}
 		}
 	}

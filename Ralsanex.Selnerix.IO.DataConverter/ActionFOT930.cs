@@ -168,12 +168,12 @@ namespace Ralsanex.Selnerix.IO.DataConverter
                         outFileExtention = "." + ConverterFOT930.GetOutFormatExtentionName(internalSettings.OutputFileFormatID);
 
                         // Mark the directory for the editor
-                        string s = internalSettings.DestinationStorageFolder;
+                        string directory = internalSettings.DestinationStorageFolder;
                         if (internalSettings.DestinationStorageFolder.EndsWith("" + Path.DirectorySeparatorChar) == false)
                         {
-                            s += Path.DirectorySeparatorChar;
+                            directory += Path.DirectorySeparatorChar;
                         }
-                        editor.Directory = s;
+                        editor.Directory = directory;
 
                         
 

@@ -203,12 +203,12 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 			if(e.Column == 0)
 			{
 				// Toggle the check state of all results
-				bool current = !((bool)listViewResults.Tag);
-				listViewResults.Tag = current;
+				bool newCheckState = !((bool)listViewResults.Tag);
+				listViewResults.Tag = newCheckState;
 				foreach(ListViewItem item in listViewResults.Items)
 				{
 					// Only check if the item has some interesting data
-					item.Checked = (current && ((ResultsInfoOlts600)item.Tag).PowerDataCount > 0);
+					item.Checked = (newCheckState && ((ResultsInfoOlts600)item.Tag).PowerDataCount > 0);
 				}
 			}
 		}
@@ -247,14 +247,14 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 		{
 			// Find the converted item
 			int targetCableIndex = -1;
-			bool modified = false;
+			bool anyItemStillChecked = false;
 			for(int i = 0; i < listViewResults.Items.Count; i++)
 			{
 				// Items are matched by reference to the converted result object.
 				if(listViewResults.Items[i].Tag == e.Item)
 					targetCableIndex = i;
 				else
-					modified |= listViewResults.Items[i].Checked;
+					anyItemStillChecked |= listViewResults.Items[i].Checked;
 			}
 
 			// Find out if full select has to be deselected
@@ -262,7 +262,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 				listViewResults.Items[targetCableIndex].Checked = false;
 			// When no other item remains checked, the select-all toggle is reset so the next
 			// header click checks all again.
-			if(!modified && (bool)listViewResults.Tag == true)
+			if(!anyItemStillChecked && (bool)listViewResults.Tag == true)
 				listViewResults.Tag = false;
 		}
 		#endregion
