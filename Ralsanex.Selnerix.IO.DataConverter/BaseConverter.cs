@@ -111,9 +111,9 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 				ConverterStateChange(this, eventArgs);
 		}
 
-		internal virtual void FireItemConverted(object itenInfo)
+		internal virtual void FireItemConverted(object itemInfo)
 		{
-			ItemConvertedEventArgs eventArgs = new ItemConvertedEventArgs(itenInfo);
+			ItemConvertedEventArgs eventArgs = new ItemConvertedEventArgs(itemInfo);
 			Control hostingControl = displayListControl;
 			if(hostingControl != null && hostingControl.InvokeRequired)
 			{
@@ -134,7 +134,7 @@ namespace Ralsanex.Selnerix.IO.DataConverter
 			if(hostingControl != null && hostingControl.InvokeRequired)
 			{
 				AsyncAskForFileOverwrite async = new AsyncAskForFileOverwrite(askForFileOverwrite);
-				return (DialogResult)hostingControl.Invoke(async, new object[] {(object)outputFileName});
+				return (DialogResult)hostingControl.Invoke(async, new object[] {outputFileName});
 			}
 			else
 				return askForFileOverwrite(outputFileName);
